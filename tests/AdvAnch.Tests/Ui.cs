@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WindowsFormsApplication1;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AdvAnch.Tests
+{
+    /// <summary>
+    /// Builds the form as Main does, in a fresh working folder that holds the t-z picture under the
+    /// name the constructor opens, and reaches the designer's controls by their field names.
+    /// </summary>
+    public class Ui : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "advanch-" + Guid.NewGuid().ToString("N"));
+        public readonly WindowsFormsApplication1.AdvAnch Form;
+
+        public Ui()
+        {
+            Directory.CreateDirectory(Folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "t-z.png"), Path.Combine(Folder, @"c:\Analýza zemních kotev\Soubory\t-z.png"));
+            Environment.CurrentDirectory = Folder;
+            Form = new WindowsFormsApplication1.AdvAnch();
+            Form.Show();
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(WindowsFormsApplication1.AdvAnch).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+}
