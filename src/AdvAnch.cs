@@ -110,7 +110,7 @@ namespace WindowsFormsApplication1
         /// The report is a fixed array of 10000 entries shared by all sections. Each section
         /// overwrites its own range and reassigns the whole array to Calculation_info.
         /// </summary>
-        string[] lines = new string[10000]; List<string> lines1 = new List<string>();
+        string[] lines = Enumerable.Repeat(string.Empty, 10000).ToArray(); List<string> lines1 = new List<string>();
 
         // Importing data from the tables (inputs)
         double Lfixed, Lfree, inc, hd, Dborehole, Egrout, Etendon;

@@ -32,6 +32,42 @@ namespace AdvAnch.Tests
             return (T)typeof(WindowsFormsApplication1.AdvAnch).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
         }
 
+        /// <summary>Shows the button's tab, as a user would, and clicks the button.</summary>
+        public void Click(string button)
+        {
+            Button b = Get<Button>(button);
+            if (b.Parent is TabPage page) Get<TabControl>("Basic_Tree").SelectedTab = page;
+            b.PerformClick();
+        }
+
+        /// <summary>Runs the action and closes the message box that it shows; returns the box's caption.</summary>
+        public string CloseMessage(Action action)
+        {
+            string caption = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form);
+                if (box == null) return;
+                caption = box.Text;
+                box.Close();
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return caption;
+        }
+
+        public string Report(int line)
+        {
+            return Get<RichTextBox>("Calculation_info").Lines[line];
+        }
+
+        public string Output(string name)
+        {
+            return File.ReadAllText(Path.Combine(Folder, @"C:\Analýza zemních kotev\" + name));
+        }
+
         public void Dispose()
         {
             Form.Close();
