@@ -79,6 +79,7 @@ namespace WindowsFormsApplication1
                              MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Setting k to the level count also ends the surrounding for loop once
                         // this while exits.
+                        z = k;                     //////////LAST LOAD LEVEL REACHED
                         k = pocet_stupnov;         //////////END OF CALCULATION
                         tolerance2Condition = true;
                         break;
@@ -414,7 +415,7 @@ namespace WindowsFormsApplication1
 
                 lines1.Add("***END OF CYCLE 2");
                 lines1.Add("***END OF LOAD LEVEL " + Loads[k] + "kN***");
-                z = k;
+                if (tolerance2Condition == false) z = k;
                 // Messages start at row 75 of the info text. The "interrupted" text is written
                 // after every level but the last, and is overwritten only when the last level
                 // finishes.
@@ -484,8 +485,9 @@ namespace WindowsFormsApplication1
                 Load_displacement_curve.Series["Series1"].MarkerSize = 8;
                 
                 
-                // With check equal to 1, only levels up to the last one reached (z) are exported.
-                if (check == 1)  // za pomoci checku ignoruju vypocet jestli nekde jeste nebol spravnu dosiahnuty krit na tolleranciu 2
+                // After either iteration limit, only levels up to the last one reached (z) are
+                // exported, so levels never calculated get no series.
+                if ((tolerance1Condition == true) || (tolerance2Condition == true))
                 {
                     pocet_stupnov = z + 1; 
                 }

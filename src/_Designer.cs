@@ -1592,7 +1592,7 @@ namespace WindowsFormsApplication1
             // 
             this.Pocet_Prvkov.Location = new System.Drawing.Point(300, 22);
             this.Pocet_Prvkov.Maximum = new decimal(new int[] {
-            200,
+            50,
             0,
             0,
             0});
