@@ -640,7 +640,7 @@ namespace WindowsFormsApplication1
                 writer.WriteLine(l_inj.Value);
                 writer.WriteLine(loss_inj.Value);
                 writer.WriteLine(f_t.Value);
-                writer.WriteLine(e_t.Value);
+                writer.WriteLine(e_a.Value);
                 writer.WriteLine(Grouting_alternative.SelectedIndex);
                 writer.WriteLine(Grout_alternative.SelectedIndex);
                 writer.WriteLine(n_seg.Value);
@@ -649,7 +649,7 @@ namespace WindowsFormsApplication1
                 writer.WriteLine(Dz3_.Value);
                 // The level count is written before the load values so a reader knows how many
                 // lines follow.
-                writer.WriteLine(rows2);
+                writer.WriteLine(dataGridView3.Rows.Count - 1);
                 for (int i = 0; i < dataGridView3.Rows.Count - 1;i++)
                 {
                     writer.WriteLine(dataGridView3.Rows[i].Cells[0].Value.ToString());

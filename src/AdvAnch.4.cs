@@ -92,7 +92,7 @@ namespace WindowsFormsApplication1
                 this.l_inj.Value = Convert.ToDecimal(reader.ReadLine());
                 this.loss_inj.Value = Convert.ToDecimal(reader.ReadLine());
                 this.f_t.Value = Convert.ToDecimal(reader.ReadLine());
-                this.e_t.Value = Convert.ToDecimal(reader.ReadLine());
+                this.e_a.Value = Convert.ToDecimal(reader.ReadLine());
                 // The index must fall within the item count of the combo box, or the assignment
                 // throws.
                 this.Grouting_alternative.SelectedIndex = Convert.ToInt32(reader.ReadLine());

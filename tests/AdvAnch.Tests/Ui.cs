@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -40,22 +41,40 @@ namespace AdvAnch.Tests
             b.PerformClick();
         }
 
-        /// <summary>Runs the action and closes the message box that it shows; returns the box's caption.</summary>
-        public string CloseMessage(Action action)
+        /// <summary>Runs the action and hands the modal form that it opens to answer; returns that form's caption.</summary>
+        public string Answer(Action action, Action<Form> answer)
         {
             string caption = null;
-            var timer = new Timer { Interval = 50 };
+            var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form);
-                if (box == null) return;
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible);
+                if (box == null || caption != null) return;
                 caption = box.Text;
-                box.Close();
+                answer(box);
             };
             timer.Start();
             action();
             timer.Dispose();
             return caption;
+        }
+
+        public string CloseMessage(Action action)
+        {
+            return Answer(action, box => box.Close());
+        }
+
+        /// <summary>Clicks the menu item and, in the file dialog it opens, types the path and presses Return.</summary>
+        public void MenuWithFile(string item, string path)
+        {
+            // Mono's dialog would start in the last folder it saw, maybe a deleted test folder.
+            Get<OpenFileDialog>("openFileDialog1").InitialDirectory = Folder;
+            Get<SaveFileDialog>("saveFileDialog1").InitialDirectory = Folder;
+            Answer(() => Get<ToolStripMenuItem>(item).PerformClick(), box =>
+            {
+                Process.Start("xdotool", "type --delay 5 \"" + path + "\"").WaitForExit();
+                Process.Start("xdotool", "key Return").WaitForExit();
+            });
         }
 
         public string Report(int line)
@@ -72,6 +91,8 @@ namespace AdvAnch.Tests
         {
             Form.Close();
             Form.Dispose();
+            Environment.CurrentDirectory = Path.GetTempPath();
+            Directory.Delete(Folder, true);
         }
     }
 }
