@@ -38,8 +38,8 @@ namespace AdvAnch.Tests
                 Assert.Equal("6. Výpočet", ui.Report(75));
                 Assert.Equal("Výpočet byl úspěšně dokončen.", ui.Report(76));
                 Assert.Equal("*/*/*CALCULATION RECORD*/*/*", ui.Get<List<string>>("lines1")[0]);
-                Assert.Equal(3, ui.Output(" Základní_výsledky.txt").Split('\n').Count(l => l.Contains("-")));
-                Assert.Equal(3, ui.Output(" Podrobné_výslekdy.txt").Split('\n').Count(l => l.StartsWith("*****")));
+                Assert.Equal(3, ui.Output(@"C:\Analýza zemních kotev\ Základní_výsledky.txt").Split('\n').Count(l => l.Contains("-")));
+                Assert.Equal(3, ui.Output(@"C:\Analýza zemních kotev\ Podrobné_výslekdy.txt").Split('\n').Count(l => l.StartsWith("*****")));
             }
         }
 
@@ -78,7 +78,7 @@ namespace AdvAnch.Tests
                 Assert.Equal("!!Výpočet byl přerušen!!", ui.Report(76));
                 Assert.Empty(ui.Get<Chart>("Axial_force").Series);
                 Assert.Null(grid.Rows[loads.Length - 1].Cells[1].Value);
-                Assert.Equal(reached, ui.Output(" Základní_výsledky.txt").Split('\n').Count(l => l.Contains("-")));
+                Assert.Equal(reached, ui.Output(@"C:\Analýza zemních kotev\ Základní_výsledky.txt").Split('\n').Count(l => l.Contains("-")));
             }
         }
     }

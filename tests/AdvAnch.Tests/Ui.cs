@@ -82,9 +82,10 @@ namespace AdvAnch.Tests
             return Get<RichTextBox>("Calculation_info").Lines[line];
         }
 
-        public string Output(string name)
+        /// <summary>Reads a file that the program wrote under the path it names.</summary>
+        public string Output(string path)
         {
-            return File.ReadAllText(Path.Combine(Folder, @"C:\Analýza zemních kotev\" + name));
+            return File.ReadAllText(Path.Combine(Folder, path));
         }
 
         public void Dispose()

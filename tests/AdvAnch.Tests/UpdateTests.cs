@@ -28,12 +28,12 @@ namespace AdvAnch.Tests
 
                 Assert.Equal(14m, ui.Get<NumericUpDown>("L_total").Value);
                 Assert.Equal(162.63m, ui.Get<NumericUpDown>("D_fixed_theory").Value);
-                Assert.Contains("4.5", ui.Output("Souřadnice_uzlů.txt"));
-                Assert.Contains("5.25", ui.Output("Souřadnice_středů_prvků.txt"));
-                Assert.Contains("Smyková tuhost", ui.Output("Radiální_napětí_tuhost.txt"));
-                Assert.Contains("prvek kořene kotvy č. 4", ui.Output("Přenosové_funkce - Větev_zpevnění.txt"));
-                Assert.Contains("prvek kořene kotvy č. 4", ui.Output("Přenosové_funkce - Větev_změkčení.txt"));
-                Assert.Contains("prvek kořene č. 4", ui.Output("Přenosové_funkce - Celý_průběh.txt"));
+                Assert.Contains("4.5", ui.Output(@"C:\Analýza zemních kotev\Souřadnice_uzlů.txt"));
+                Assert.Contains("5.25", ui.Output(@"C:\Analýza zemních kotev\Souřadnice_středů_prvků.txt"));
+                Assert.Contains("Smyková tuhost", ui.Output(@"C:\Analýza zemních kotev\Radiální_napětí_tuhost.txt"));
+                Assert.Contains("prvek kořene kotvy č. 4", ui.Output(@"C:\Analýza zemních kotev\Přenosové_funkce - Větev_zpevnění.txt"));
+                Assert.Contains("prvek kořene kotvy č. 4", ui.Output(@"C:\Analýza zemních kotev\Přenosové_funkce - Větev_změkčení.txt"));
+                Assert.Contains("prvek kořene č. 4", ui.Output(@"C:\Analýza zemních kotev\Přenosové_funkce - Celý_průběh.txt"));
 
                 Chart curves = ui.Get<Chart>("T_z_curves");
                 Assert.Equal(4, curves.Series.Count);
@@ -58,7 +58,7 @@ namespace AdvAnch.Tests
                 Assert.Equal("4.3 Tahové napětí v materiálu injektáže", ui.Report(65));
                 Assert.Equal("5. Přenosové funkce", ui.Report(71));
                 Assert.Equal(option == 2, ui.Get<NumericUpDown>("p_grouting_theory").Value > 0);
-                Assert.Contains(option == 2 ? "Pokles radiálního napětí" : "Upravené radiální napětí", ui.Output("Radiální_napětí_tuhost.txt"));
+                Assert.Contains(option == 2 ? "Pokles radiálního napětí" : "Upravené radiální napětí", ui.Output(@"C:\Analýza zemních kotev\Radiální_napětí_tuhost.txt"));
             }
         }
 
