@@ -61,14 +61,15 @@ namespace WindowsFormsApplication1
                 if (k > 0) etotal[0] = (DefExp[k - 1, 0] + (Loads[k] - PsExp[k - 1]) / Stiff[0]);
 
                 F[0] = Loads[k];        /////////LOAD LEVEL
-                // A value of 100 kN makes the first test pass unless tolerance2 is at least 100.
+                // The first pass runs whatever tolerance2 is. Level 0's direction rule then
+                // compares its gap with this 100 kN start.
                 rozdil2[k, 0] = 100.0;         ////////////CALCULATION BREAKER INITIAL VALUE
                 lines1.Add("");
                 lines1.Add("/////START OF LOAD LEVEL " + Loads[k] + "kN/////");
                 lines1.Add("Initial assumed deformation of anchor head:" + Math.Round(etotal[0], 2).ToString() + "mm");
 
 
-                while (rozdil2[k, x] > tolerance2)
+                while (rozdil2[k, x] > tolerance2 || x == 0)
                 {
                     if (tolerance1Condition == true)
                         break;
@@ -97,8 +98,8 @@ namespace WindowsFormsApplication1
                     {
 
                         i = 0;                          ////////////ITERATION COUNTING VARIABLE
-                        // These dummy values give rozdil1 = 1 mm, so the inner loop is entered
-                        // whenever tolerance1 is below 1.
+                        // These dummy values give rozdil1 = 1 mm. The inner loop makes its first pass
+                        // whatever tolerance1 is, so entry i - 1 below always exists.
                         eelastic[seg, 0] = 1.0;                  //////////INITIAL ELASTIC DEFORMATION
                         eelastic[seg, 1] = 2.0;         /////////DUMMY NEXT ELASTIC DEFORMATION
                         rozdil1 = Math.Abs(eelastic[seg, 0] - eelastic[seg, 1]);   /////CALCULATION BREAKER INITIAL VALUE
@@ -164,7 +165,7 @@ namespace WindowsFormsApplication1
 
 
                         lines1.Add(">>>START OF CYCLE 0");
-                        while (rozdil1 > tolerance1)
+                        while (rozdil1 > tolerance1 || i == 0)
                         {
                             if (i > tolerance1NumberOfSteps)
                             {

@@ -44,6 +44,23 @@ namespace AdvAnch.Tests
         }
 
         [Theory]
+        [InlineData("Iteration__1_Tollerance", 1)]
+        [InlineData("Iteration_2_Tollerance", 100)]
+        public void ToleranceAtTheLoopsStartingGapStillCalculatesTheLevel(string tolerance, int value)
+        {
+            using (var ui = new Ui())
+            {
+                ui.Get<NumericUpDown>(tolerance).Value = value;
+                DataGridView grid = Loads(ui, 20);
+                ui.Click("Calculate");
+
+                Assert.NotNull(grid.Rows[0].Cells[1].Value);
+                Assert.NotNull(grid.Rows[0].Cells[2].Value);
+                Assert.Equal("Výpočet byl úspěšně dokončen.", ui.Report(76));
+            }
+        }
+
+        [Theory]
         [InlineData(1, "+Tensile crack - grout stiffness is neglected")]
         [InlineData(2, "+Tensile crack - CEB-FIP model applied")]
         [InlineData(3, "+Tensile crack - ACI 318 model applied")]
