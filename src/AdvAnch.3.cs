@@ -498,15 +498,17 @@ namespace WindowsFormsApplication1
 
 
 
-                    Axial_force.Series.Add(Math.Round(PsExp[k], 0).ToString() + "kN");
+                    // Each level's series is named by its index, as two levels may mobilise the
+                    // same rounded force. The legend still shows that force.
+                    Axial_force.Series.Add(k.ToString());
                     Axial_force.Series[k].ChartType = SeriesChartType.Line;
                     Axial_force.Series[k].IsVisibleInLegend = false;
                     Axial_force.Series[k].BorderWidth = 2;
-                    Skin_friction.Series.Add(Math.Round(PsExp[k], 0).ToString() + "kN");
+                    Skin_friction.Series.Add(k.ToString());
                     Skin_friction.Series[k].ChartType = SeriesChartType.Line;
                     Skin_friction.Series[k].IsVisibleInLegend = false;
                     Skin_friction.Series[k].BorderWidth = 2;
-                    Axial_displacement.Series.Add(Math.Round(PsExp[k], 0).ToString() + "kN");
+                    Axial_displacement.Series.Add(k.ToString()).LegendText = Math.Round(PsExp[k], 0).ToString() + "kN";
                     Axial_displacement.Series[k].ChartType = SeriesChartType.Line;
                     Axial_displacement.Series[k].BorderWidth = 2;
                     // Each level adds one load–displacement point: the head displacement against
@@ -536,11 +538,9 @@ namespace WindowsFormsApplication1
 
 
 
-                            // The series are looked up by their rounded-load name. Two levels
-                            // rounding to the same kN would share a name.
-                            Axial_force.Series[Math.Round(PsExp[k], 0).ToString() + "kN"].Points.AddXY(Math.Round(suradniceStredu[i], 2), Math.Round(ForceExp[k, i], 2));
-                            Skin_friction.Series[Math.Round(PsExp[k], 0).ToString() + "kN"].Points.AddXY(Math.Round(suradniceStredu[i], 2), Math.Round(ShearExp[k, i - 1], 2));
-                            Axial_displacement.Series[Math.Round(PsExp[k], 0).ToString() + "kN"].Points.AddXY(Math.Round(suradniceStredu[i], 2), Math.Round(DefExp[k, i], 2));
+                            Axial_force.Series[k].Points.AddXY(Math.Round(suradniceStredu[i], 2), Math.Round(ForceExp[k, i], 2));
+                            Skin_friction.Series[k].Points.AddXY(Math.Round(suradniceStredu[i], 2), Math.Round(ShearExp[k, i - 1], 2));
+                            Axial_displacement.Series[k].Points.AddXY(Math.Round(suradniceStredu[i], 2), Math.Round(DefExp[k, i], 2));
                         }
 
 

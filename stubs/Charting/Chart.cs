@@ -64,6 +64,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color MarkerColor { get; set; }
         public int MarkerSize { get; set; } = 5;
         public bool IsVisibleInLegend { get; set; } = true;
+        public string LegendText { get; set; } = "";
     }
 
     public class SeriesCollection : Collection<Series>

@@ -43,6 +43,20 @@ namespace AdvAnch.Tests
             }
         }
 
+        [Fact]
+        public void LevelsMobilisingTheSameRoundedForceEachGetTheirCurves()
+        {
+            using (var ui = new Ui())
+            {
+                Loads(ui, 60, 61);
+                ui.Click("Calculate");
+
+                foreach (string chart in new[] { "Axial_force", "Skin_friction", "Axial_displacement" })
+                    Assert.Equal(2, ui.Get<Chart>(chart).Series.Count);
+                Assert.Equal(2, ui.Output(@"C:\Analýza zemních kotev\ Základní_výsledky.txt").Split('\n').Count(l => l.Contains("-")));
+            }
+        }
+
         [Theory]
         [InlineData("Iteration__1_Tollerance", 1)]
         [InlineData("Iteration_2_Tollerance", 100)]
