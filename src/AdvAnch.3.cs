@@ -600,62 +600,64 @@ namespace WindowsFormsApplication1
             if (result == DialogResult.OK)
             {
                 FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create);
-                StreamWriter writer = new StreamWriter(fs);
-                writer.WriteLine(L_total.Value);
-                writer.WriteLine(L_fixed.Value);
-                writer.WriteLine(L_free.Value);
-                writer.WriteLine(inc_.Value);
-                writer.WriteLine(h_d.Value);
-                writer.WriteLine(D_borehole.Value);
-                writer.WriteLine(E_grout.Value);
-                writer.WriteLine(E_tendond.Value);
-                writer.WriteLine(n_strands.Value);
-                writer.WriteLine(Area_strand.Value);
-                writer.WriteLine(g_.Value);
-                writer.WriteLine(cu_.Value);
-                writer.WriteLine(D_cu.Value);
-                writer.WriteLine(j_.Value);
-                writer.WriteLine(jkrit_.Value);
-                writer.WriteLine(jres_.Value);
-                writer.WriteLine(jpeak_.Value);
-                writer.WriteLine(cpeak_.Value);
-                writer.WriteLine(K_.Value);
-                writer.WriteLine(m_.Value);
-                writer.WriteLine(ni_.Value);
-                writer.WriteLine(Rf_.Value);
-                writer.WriteLine(OCR_.Value);
-                writer.WriteLine(Pocet_Prvkov.Value);
-                writer.WriteLine(Iteration__1_Tollerance.Value);
-                writer.WriteLine(Iteration_1_number_of_steps.Value);
-                writer.WriteLine(Iteration_2_Tollerance.Value);
-                writer.WriteLine(Iteration_2_number_of_steps.Value);
-                writer.WriteLine(Shear_stiffness_iteration_number_of_steps.Value);
-                writer.WriteLine(Iteration_1_number_of_steps.Value);
-                writer.WriteLine(r_m.Value);
-                writer.WriteLine(Displacement_Limit.Value);
-                writer.WriteLine(Load_Multiplier_Increase.Value);
-                writer.WriteLine(Load_Multiplier_Decrease.Value);
-                writer.WriteLine(D_fixed_length.Value);
-                writer.WriteLine(e_b.Value);
-                writer.WriteLine(V_inj.Value);
-                writer.WriteLine(l_inj.Value);
-                writer.WriteLine(loss_inj.Value);
-                writer.WriteLine(f_t.Value);
-                writer.WriteLine(e_a.Value);
-                writer.WriteLine(Grouting_alternative.SelectedIndex);
-                writer.WriteLine(Grout_alternative.SelectedIndex);
-                writer.WriteLine(n_seg.Value);
-                writer.WriteLine(Dz1_.Value);
-                writer.WriteLine(Dz2_.Value);
-                writer.WriteLine(Dz3_.Value);
-                // The level count is written before the load values so a reader knows how many
-                // lines follow.
-                writer.WriteLine(dataGridView3.Rows.Count - 1);
-                for (int i = 0; i < dataGridView3.Rows.Count - 1;i++)
+                using (StreamWriter writer = new StreamWriter(fs))
                 {
-                    writer.WriteLine(dataGridView3.Rows[i].Cells[0].Value.ToString());
+                    writer.WriteLine(L_total.Value);
+                    writer.WriteLine(L_fixed.Value);
+                    writer.WriteLine(L_free.Value);
+                    writer.WriteLine(inc_.Value);
+                    writer.WriteLine(h_d.Value);
+                    writer.WriteLine(D_borehole.Value);
+                    writer.WriteLine(E_grout.Value);
+                    writer.WriteLine(E_tendond.Value);
+                    writer.WriteLine(n_strands.Value);
+                    writer.WriteLine(Area_strand.Value);
+                    writer.WriteLine(g_.Value);
+                    writer.WriteLine(cu_.Value);
+                    writer.WriteLine(D_cu.Value);
+                    writer.WriteLine(j_.Value);
+                    writer.WriteLine(jkrit_.Value);
+                    writer.WriteLine(jres_.Value);
+                    writer.WriteLine(jpeak_.Value);
+                    writer.WriteLine(cpeak_.Value);
+                    writer.WriteLine(K_.Value);
+                    writer.WriteLine(m_.Value);
+                    writer.WriteLine(ni_.Value);
+                    writer.WriteLine(Rf_.Value);
+                    writer.WriteLine(OCR_.Value);
+                    writer.WriteLine(Pocet_Prvkov.Value);
+                    writer.WriteLine(Iteration__1_Tollerance.Value);
+                    writer.WriteLine(Iteration_1_number_of_steps.Value);
+                    writer.WriteLine(Iteration_2_Tollerance.Value);
+                    writer.WriteLine(Iteration_2_number_of_steps.Value);
+                    writer.WriteLine(Shear_stiffness_iteration_number_of_steps.Value);
+                    writer.WriteLine(Iteration_1_number_of_steps.Value);
+                    writer.WriteLine(r_m.Value);
+                    writer.WriteLine(Displacement_Limit.Value);
+                    writer.WriteLine(Load_Multiplier_Increase.Value);
+                    writer.WriteLine(Load_Multiplier_Decrease.Value);
+                    writer.WriteLine(D_fixed_length.Value);
+                    writer.WriteLine(e_b.Value);
+                    writer.WriteLine(V_inj.Value);
+                    writer.WriteLine(l_inj.Value);
+                    writer.WriteLine(loss_inj.Value);
+                    writer.WriteLine(f_t.Value);
+                    writer.WriteLine(e_a.Value);
+                    writer.WriteLine(Grouting_alternative.SelectedIndex);
+                    writer.WriteLine(Grout_alternative.SelectedIndex);
+                    writer.WriteLine(n_seg.Value);
+                    writer.WriteLine(Dz1_.Value);
+                    writer.WriteLine(Dz2_.Value);
+                    writer.WriteLine(Dz3_.Value);
+                    // The level count is written before the load values so a reader knows how many
+                    // lines follow.
+                    writer.WriteLine(dataGridView3.Rows.Count - 1);
+                    for (int i = 0; i < dataGridView3.Rows.Count - 1;i++)
+                    {
+                        writer.WriteLine(dataGridView3.Rows[i].Cells[0].Value.ToString());
+                    }
+                    writer.Close();
                 }
-                writer.Close();
             }
         }
 

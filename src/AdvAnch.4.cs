@@ -18,15 +18,14 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The load grid is emptied before the dialog opens, so cancelling still leaves it
-            // empty.
-            dataGridView3.Rows.Clear();
             this.openFileDialog1.Filter = "Anchor Calculation|*.ac";
 
             // Clearing the name stops the dialog from offering the last chosen file.
             this.openFileDialog1.FileName = string.Empty;
             if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                // The load grid is emptied only once a file is chosen, so cancelling keeps it.
+                dataGridView3.Rows.Clear();
                 //Clear Chart series
                 this.T_z_curves.Series.Clear();
                 this.Axial_displacement.Series.Clear();
@@ -36,94 +35,96 @@ namespace WindowsFormsApplication1
                 this.Calculation_info.Clear();
                 this.Calculation_log.Clear();
 
-                // If any line fails to convert, an exception leaves the stream open and the form
-                // partly filled with new values.
+                // If any line fails to convert, an exception leaves the form partly filled with
+                // new values. The using block still closes the stream.
                 Stream myStream;
                 myStream = openFileDialog1.OpenFile();
-                StreamReader reader = new StreamReader(myStream);
-
-                // Convert.ToDecimal uses the current culture, so a file written with one decimal
-                // separator may not read back under another. A missing line gives null, which
-                // converts to zero. Assigning a value outside a control's Minimum or Maximum
-                // throws.
-                this.L_total.Value = Convert.ToDecimal(reader.ReadLine());
-                this.L_fixed.Value = Convert.ToDecimal(reader.ReadLine());
-                this.L_free.Value = Convert.ToDecimal(reader.ReadLine());
-                this.inc_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.h_d.Value = Convert.ToDecimal(reader.ReadLine());
-                this.D_borehole.Value = Convert.ToDecimal(reader.ReadLine());
-                this.E_grout.Value = Convert.ToDecimal(reader.ReadLine());
-                this.E_tendond.Value = Convert.ToDecimal(reader.ReadLine());
-                this.n_strands.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Area_strand.Value = Convert.ToDecimal(reader.ReadLine());
-
-                this.g_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.cu_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.D_cu.Value = Convert.ToDecimal(reader.ReadLine());
-                this.j_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.jkrit_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.jres_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.jpeak_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.cpeak_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.K_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.m_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.ni_.Value = Convert.ToDecimal(reader.ReadLine());         
-                this.Rf_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.OCR_.Value = Convert.ToDecimal(reader.ReadLine());
-
-                this.Pocet_Prvkov.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Iteration__1_Tollerance.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Iteration_1_number_of_steps.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Iteration_2_Tollerance.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Iteration_2_number_of_steps.Value = Convert.ToDecimal(reader.ReadLine());
-                // These two lines are read as Int32, so a fractional value here fails to convert.
-                this.Shear_stiffness_iteration_number_of_steps.Value = Convert.ToInt32(reader.ReadLine());
-                // This sets Iteration_1_number_of_steps a second time. The value read three lines
-                // earlier is overwritten, yet both lines are still consumed from the file.
-                this.Iteration_1_number_of_steps.Value = Convert.ToInt32(reader.ReadLine());
-                this.r_m.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Displacement_Limit.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Load_Multiplier_Increase.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Load_Multiplier_Decrease.Value = Convert.ToDecimal(reader.ReadLine());
-                this.D_fixed_length.Value = Convert.ToDecimal(reader.ReadLine());
-
-                this.e_b.Value = Convert.ToDecimal(reader.ReadLine());
-                this.V_inj.Value = Convert.ToDecimal(reader.ReadLine());
-                this.l_inj.Value = Convert.ToDecimal(reader.ReadLine());
-                this.loss_inj.Value = Convert.ToDecimal(reader.ReadLine());
-                this.f_t.Value = Convert.ToDecimal(reader.ReadLine());
-                this.e_a.Value = Convert.ToDecimal(reader.ReadLine());
-                // The index must fall within the item count of the combo box, or the assignment
-                // throws.
-                this.Grouting_alternative.SelectedIndex = Convert.ToInt32(reader.ReadLine());
-                this.Grout_alternative.SelectedIndex = Convert.ToInt32(reader.ReadLine());
-
-                this.n_seg.Value = Convert.ToDecimal(reader.ReadLine());
-
-                this.Dz1_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Dz2_.Value = Convert.ToDecimal(reader.ReadLine());
-                this.Dz3_.Value = Convert.ToDecimal(reader.ReadLine());
-
-                // The count of load steps comes next. Exactly that many lines of loads follow it.
-                this.rows2 = Convert.ToInt32(reader.ReadLine());
-            
-
-                for (int i = 0; i < rows2; i++)
-                {                   
-                    // Loads is filled from index 1, so it must hold at least rows2 + 1 elements. A
-                    // count of 0 leaves both the array and the grid unchanged.
-                    this.Loads[i + 1] = Convert.ToDouble(reader.ReadLine());
-                }
-
-                // Each grid row shows the same value stored at Loads[i + 1], keeping the grid in
-                // the 1-based order of the array.
-                for (int i = 0; i < rows2; i++)
+                using (StreamReader reader = new StreamReader(myStream))
                 {
 
-                    this.dataGridView3.Rows.Add(Loads[i + 1]);
-                }
+                    // Convert.ToDecimal uses the current culture, so a file written with one decimal
+                    // separator may not read back under another. A missing line gives null, which
+                    // converts to zero. Assigning a value outside a control's Minimum or Maximum
+                    // throws.
+                    this.L_total.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.L_fixed.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.L_free.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.inc_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.h_d.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.D_borehole.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.E_grout.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.E_tendond.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.n_strands.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Area_strand.Value = Convert.ToDecimal(reader.ReadLine());
 
-                reader.Close();
+                    this.g_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.cu_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.D_cu.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.j_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.jkrit_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.jres_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.jpeak_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.cpeak_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.K_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.m_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.ni_.Value = Convert.ToDecimal(reader.ReadLine());         
+                    this.Rf_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.OCR_.Value = Convert.ToDecimal(reader.ReadLine());
+
+                    this.Pocet_Prvkov.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Iteration__1_Tollerance.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Iteration_1_number_of_steps.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Iteration_2_Tollerance.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Iteration_2_number_of_steps.Value = Convert.ToDecimal(reader.ReadLine());
+                    // These two lines are read as Int32, so a fractional value here fails to convert.
+                    this.Shear_stiffness_iteration_number_of_steps.Value = Convert.ToInt32(reader.ReadLine());
+                    // This sets Iteration_1_number_of_steps a second time. The value read three lines
+                    // earlier is overwritten, yet both lines are still consumed from the file.
+                    this.Iteration_1_number_of_steps.Value = Convert.ToInt32(reader.ReadLine());
+                    this.r_m.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Displacement_Limit.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Load_Multiplier_Increase.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Load_Multiplier_Decrease.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.D_fixed_length.Value = Convert.ToDecimal(reader.ReadLine());
+
+                    this.e_b.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.V_inj.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.l_inj.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.loss_inj.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.f_t.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.e_a.Value = Convert.ToDecimal(reader.ReadLine());
+                    // The index must fall within the item count of the combo box, or the assignment
+                    // throws.
+                    this.Grouting_alternative.SelectedIndex = Convert.ToInt32(reader.ReadLine());
+                    this.Grout_alternative.SelectedIndex = Convert.ToInt32(reader.ReadLine());
+
+                    this.n_seg.Value = Convert.ToDecimal(reader.ReadLine());
+
+                    this.Dz1_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Dz2_.Value = Convert.ToDecimal(reader.ReadLine());
+                    this.Dz3_.Value = Convert.ToDecimal(reader.ReadLine());
+
+                    // The count of load steps comes next. Exactly that many lines of loads follow it.
+                    this.rows2 = Convert.ToInt32(reader.ReadLine());
+            
+
+                    for (int i = 0; i < rows2; i++)
+                    {                   
+                        // Loads is filled from index 1, so it must hold at least rows2 + 1 elements. A
+                        // count of 0 leaves both the array and the grid unchanged.
+                        this.Loads[i + 1] = Convert.ToDouble(reader.ReadLine());
+                    }
+
+                    // Each grid row shows the same value stored at Loads[i + 1], keeping the grid in
+                    // the 1-based order of the array.
+                    for (int i = 0; i < rows2; i++)
+                    {
+
+                        this.dataGridView3.Rows.Add(Loads[i + 1]);
+                    }
+
+                    reader.Close();
+                }
             }
         }
 
