@@ -590,7 +590,7 @@ namespace WindowsFormsApplication1
         /// Writes the inputs one value per line. The order defines the .ac format, so any reader
         /// must take values in exactly this sequence.
         /// </summary>
-        private void saveToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
            
             saveFileDialog1.Filter = "Anchor Calculation|*.ac";

@@ -12,11 +12,11 @@ namespace WindowsFormsApplication1
     {
 
         /// <summary>
-        /// Loads a saved ".ac" project even though the handler is named for saving. The file is
-        /// read strictly line by line, one value per line, so the order of the reads below is the
-        /// file format. Inserting or moving a read shifts every later field.
+        /// Loads a saved ".ac" project. The file is read strictly line by line, one value per line,
+        /// so the order of the reads below is the file format. Inserting or moving a read shifts
+        /// every later field.
         /// </summary>
-        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.openFileDialog1.Filter = "Anchor Calculation|*.ac";
 

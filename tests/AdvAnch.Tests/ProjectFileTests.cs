@@ -37,10 +37,10 @@ namespace AdvAnch.Tests
                 Dictionary<string, object> saved = Inputs(ui);
                 string file = Path.Combine(ui.Folder, "projekt.ac");
 
-                ui.MenuWithFile("saveToolStripMenuItem1", file);
+                ui.MenuWithFile("saveToolStripMenuItem", file);
                 ui.Get<ToolStripMenuItem>("newProjectToolStripMenuItem").PerformClick();
                 Assert.NotEqual(saved, Inputs(ui));
-                ui.MenuWithFile("saveToolStripMenuItem", file);
+                ui.MenuWithFile("openToolStripMenuItem", file);
 
                 Assert.Equal(saved, Inputs(ui));
             }
