@@ -596,11 +596,9 @@ namespace WindowsFormsApplication1
             saveFileDialog1.Filter = "Anchor Calculation|*.ac";
             saveFileDialog1.FileName = string.Empty;
             saveFileDialog1.DefaultExt = ".ac";
-            DialogResult result = saveFileDialog1.ShowDialog();
-            if (result == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                FileStream fs = new FileStream(saveFileDialog1.FileName, FileMode.Create);
-                using (StreamWriter writer = new StreamWriter(fs))
+                using (StreamWriter writer = new StreamWriter(new FileStream(saveFileDialog1.FileName, FileMode.Create)))
                 {
                     writer.WriteLine(L_total.Value);
                     writer.WriteLine(L_fixed.Value);

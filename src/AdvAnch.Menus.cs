@@ -37,9 +37,7 @@ namespace WindowsFormsApplication1
 
                 // If any line fails to convert, an exception leaves the form partly filled with
                 // new values. The using block still closes the stream.
-                Stream myStream;
-                myStream = openFileDialog1.OpenFile();
-                using (StreamReader reader = new StreamReader(myStream))
+                using (StreamReader reader = new StreamReader(openFileDialog1.OpenFile()))
                 {
 
                     // Convert.ToDecimal uses the current culture, so a file written with one decimal
