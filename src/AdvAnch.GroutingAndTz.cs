@@ -356,23 +356,23 @@ public partial class AdvAnch : System.Windows.Forms.Form
 		{
 			// These indexes are fixed report line positions. Adding or removing a lines[] entry in
 			// any section shifts the headings and breaks this formatting.
-			setFontOnLine1(Calculation_info,0);
-			setFontOnLine2(Calculation_info,1);
-			setFontOnLine2(Calculation_info,6);
-			setFontOnLine2(Calculation_info,9);
-			setFontOnLine1(Calculation_info,15);
-			setFontOnLine2(Calculation_info,16);
-			setFontOnLine2(Calculation_info,28);//28
-			setFontOnLine1(Calculation_info,33);
-			setFontOnLine2(Calculation_info,34);
-			setFontOnLine2(Calculation_info,37);
-			setFontOnLine2(Calculation_info,43);//43
-			setFontOnLine1(Calculation_info,51);
-			setFontOnLine2(Calculation_info,52);
-			setFontOnLine2(Calculation_info,56);//56
-			setFontOnLine2(Calculation_info,65);//65
-			setFontOnLine1(Calculation_info,71);
-			setFontOnLine1(Calculation_info,75);
+			setHeadingFontOnLine(Calculation_info,0);
+			setSubheadingFontOnLine(Calculation_info,1);
+			setSubheadingFontOnLine(Calculation_info,6);
+			setSubheadingFontOnLine(Calculation_info,9);
+			setHeadingFontOnLine(Calculation_info,15);
+			setSubheadingFontOnLine(Calculation_info,16);
+			setSubheadingFontOnLine(Calculation_info,28);//28
+			setHeadingFontOnLine(Calculation_info,33);
+			setSubheadingFontOnLine(Calculation_info,34);
+			setSubheadingFontOnLine(Calculation_info,37);
+			setSubheadingFontOnLine(Calculation_info,43);//43
+			setHeadingFontOnLine(Calculation_info,51);
+			setSubheadingFontOnLine(Calculation_info,52);
+			setSubheadingFontOnLine(Calculation_info,56);//56
+			setSubheadingFontOnLine(Calculation_info,65);//65
+			setHeadingFontOnLine(Calculation_info,71);
+			setHeadingFontOnLine(Calculation_info,75);
 		}
 		
 		void Update_Geometry_Click(object sender, System.EventArgs e) {Geometry_data();}

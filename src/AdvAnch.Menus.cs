@@ -130,7 +130,7 @@ namespace WindowsFormsApplication1
         /// Both line helpers store the selection in the fields start and count, overwriting
         /// whatever they held. The line index must be below Lines.Length.
         /// </summary>
-        private void setFontOnLine1(RichTextBox richTextBox1, int line)
+        private void setHeadingFontOnLine(RichTextBox richTextBox1, int line)
         {
 
             this.start = richTextBox1.GetFirstCharIndexFromLine(line);
@@ -140,7 +140,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void setFontOnLine2(RichTextBox richTextBox1, int line)
+        private void setSubheadingFontOnLine(RichTextBox richTextBox1, int line)
         {
 
             this.start = richTextBox1.GetFirstCharIndexFromLine(line);
