@@ -577,7 +577,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// The order matters: the export reads the arrays the kernel has just filled.
         /// </summary>
-        private void Calculate_Click_1(object sender, EventArgs e)
+        private void Calculate_Click(object sender, EventArgs e)
         {
 
             Calculation_kernel();

@@ -2574,7 +2574,7 @@ namespace WindowsFormsApplication1
             this.Calculate.TabIndex = 3;
             this.Calculate.Text = "Vypočítat";
             this.Calculate.UseVisualStyleBackColor = true;
-            this.Calculate.Click += new System.EventHandler(this.Calculate_Click_1);
+            this.Calculate.Click += new System.EventHandler(this.Calculate_Click);
             // 
             // Calculation_log
             // 
