@@ -182,7 +182,7 @@ namespace WindowsFormsApplication1
         double[] PsExp = new double[100];
         double[] delta_sigma_eff_rad = new double[500];
         /// <summary>
-        /// Set to 101 and never changed in the code shown.
+        /// Atmospheric pressure [kPa], the reference stress of the power law for the shear modulus G.
         /// </summary>
         double pa = 101;
 
@@ -335,8 +335,8 @@ namespace WindowsFormsApplication1
             // suradnice uzlov
             {
                 // Nodes run from index 1 to pocetPrvkov + 1, one more than the number of elements.
-                // In the example above they are 0, 1.5, 3, 4.5 and 6 m, and the last one equals
-                // Lfixed.
+                // With Lfixed 6 m and 4 elements they are 0, 1.5, 3, 4.5 and 6 m, and the last one
+                // equals Lfixed.
                 suradniceUzlov[1] = 0;
                 int i4;
                 for (i4 = 2; i4 <= pocetPrvkov + 1; i4++)
